@@ -99,7 +99,9 @@ namespace WFA_Salary
         private void Login_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing the login window, even before sign-in, ends the whole application.
-            Application.Exit();
+            // Application.Exit closes every form again with ApplicationExitCall; that close must
+            // not call Exit once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
     }
 }

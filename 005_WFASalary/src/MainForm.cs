@@ -129,8 +129,9 @@ namespace WFA_Salary
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The login form is only hidden, so closing this window must exit the application
-            // itself or the process keeps running.
-            Application.Exit();
+            // itself or the process keeps running, except when the close comes from
+            // Application.Exit.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
 
