@@ -22,9 +22,10 @@ public class JobTests : TestDb
     }
 
     [Fact]
-    public void SignInRules_SafeStrStripsKeywordsAndMd5IsUpperHex()
+    public void SignInRules_SafeStrStripsWholeKeywordsOnlyAndMd5IsUpperHex()
     {
-        Assert.Equal("passwd", Utils.SafeStr("password"));
+        Assert.Equal("george webmaster password", Utils.SafeStr("george webmaster password"));
+        Assert.Equal("x  1=1", Utils.SafeStr("x' or '1'='1"));
         Assert.Equal("21232F297A57A5A743894A0E4A801FC3", Utils.Md5("admin"));
     }
 

@@ -158,6 +158,7 @@ namespace WFA_Salary
             Password password = new Password();
             // Modal: the main window waits until the password dialog is closed.
             password.ShowDialog();
+            password.Dispose();
         }
 
         /// <summary>

@@ -20,16 +20,16 @@ namespace Common
         {
             string tmpStr = str;
             tmpStr = tmpStr.Replace("'", "");
-            tmpStr = tmpStr.Replace("script", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bscript\b", "");
             tmpStr = tmpStr.Replace(";", "");
             tmpStr = tmpStr.Replace("--", "");
-            tmpStr = tmpStr.Replace("or", "");
-            tmpStr = tmpStr.Replace("exec", "");
-            tmpStr = tmpStr.Replace("delete", "");
-            tmpStr = tmpStr.Replace("master", "");
-            tmpStr = tmpStr.Replace("truncate", "");
-            tmpStr = tmpStr.Replace("declare", "");
-            tmpStr = tmpStr.Replace("create", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bor\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bexec\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bdelete\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bmaster\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\btruncate\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bdeclare\b", "");
+            tmpStr = Regex.Replace(tmpStr, @"\bcreate\b", "");
             tmpStr = tmpStr.Replace("xp_", "");
 
 
@@ -63,9 +63,9 @@ namespace Common
                     {
                         l -= 2;
                     }
-                    if (l <= 1)
+                    if (l < 0)
                     {
-                        temp = str.Substring(0, i + 1) + moreStr;
+                        temp = str.Substring(0, i) + moreStr;
                         return temp;
                     }
                 }
@@ -95,7 +95,7 @@ namespace Common
             Regex objTwoDotPattern = new Regex("[0-9]*[.][0-9]*[.][0-9]*");
             Regex objTwoMinusPattern = new Regex("[0-9]*[-][0-9]*[-][0-9]*");
             String strValidRealPattern = "^([-]|[.]|[-.]|[0-9])[0-9]*[.]*[0-9]+$";
-            String strValidIntegerPattern = "^([-]|[0-9])[0-9]*$";
+            String strValidIntegerPattern = "^[-]?[0-9]+$";
             Regex objNumberPattern = new
             Regex("(" + strValidRealPattern + ")|(" + strValidIntegerPattern + ")");
 
