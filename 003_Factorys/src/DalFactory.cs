@@ -20,14 +20,12 @@ namespace Factorys
         {
             // Type name is built as "Dals." + DbType + "Dal.AdminDal", so DbType "Sql" loads
             // Dals.SqlDal.AdminDal; a missing class makes CreateInstance return null.
-            var adminDall = (IAdmin)Assembly.Load(AssemblyPath).CreateInstance("Dals." + DbType + "Dal.AdminDal");
-            return adminDall;
+            return (IAdmin)Assembly.Load(AssemblyPath).CreateInstance("Dals." + DbType + "Dal.AdminDal");
         }
 
         public static IField CreateField()
         {
-            var cityDal = (IField)Assembly.Load(AssemblyPath).CreateInstance("Dals." + DbType + "Dal.FieldDal");
-            return cityDal;
+            return (IField)Assembly.Load(AssemblyPath).CreateInstance("Dals." + DbType + "Dal.FieldDal");
         }
     }
 }
