@@ -6,22 +6,9 @@ namespace Entities
     /// </summary>
     public class AdminEntity
     {
-        public string AppId
-        {
-            get => _AppId;set => _AppId=value;
-        }
-        public string UserName
-        {
-            get => _UserName;set => _UserName=value;
-        }
-        public string Password
-        {
-            get => _Password;set => _Password=value;
-        }
-        
-        private string _AppId;
-        private string _UserName;
-        private string _Password;
+        public string AppId { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
     }
 
 
@@ -30,26 +17,9 @@ namespace Entities
     /// </summary>
     public class FieldEntity
     {
-        public string AppId
-        {
-            get => _AppId;set => _AppId=value;
-        }
-        public int TableId
-        {
-            get => _TableId;set => _TableId=value;
-        }
-        public string FieldName
-        {
-            get => _FieldName;set => _FieldName=value;
-        }
-        public int OrderId
-        {
-            get => _OrderId;set => _OrderId=value;
-        }
-        
-        private string _AppId;
-        private int _TableId;
-        private string _FieldName;
-        private int _OrderId;
+        public string AppId { get; set; }
+        public int TableId { get; set; }
+        public string FieldName { get; set; }
+        public int OrderId { get; set; }
     }
 }
